@@ -68,8 +68,8 @@ namespace miniature
             {
                 if (e.IsSelected)
                 {
-                    // strRepert + "\\" is never empty, so the check below always passes.
-                    String namefilecomplet = strRepert + "\\" + e.Item.Text;
+                    // Path.Combine(strRepert, ...) is never empty, so the check below always passes.
+                    String namefilecomplet = Path.Combine(strRepert, e.Item.Text);
                     if (namefilecomplet != "")
                     {
                         // In full-screen mode the selected photo goes to the full-screen box,
@@ -133,12 +133,16 @@ namespace miniature
                     long nbkb = fi.Length / 1024;
                     DateTime dt = fi.CreationTime;
                     ListViewItem lvi = listView1.Items.Add(new ListViewItem( fi.Name));
-                    String namefilecomplet = strRepert + "\\" + fi.Name;
+                    String namefilecomplet = Path.Combine(strRepert, fi.Name);
                     // Image.FromFile keeps the file open until Dispose; disposing right after
                     // adding to the ImageList lets the photo be renamed later.
                     Image iNew = Image.FromFile(namefilecomplet);
                     String Dim = iNew.Width.ToString() + " x " + iNew.Height.ToString();
-                    imageList1.Images.Add(iNew);
+                    // The shot date is the EXIF DateTimeOriginal tag, ASCII ending in a NUL.
+                    String DateCliche = "";
+                    if (Array.IndexOf(iNew.PropertyIdList, 0x9003) >= 0)
+                        DateCliche = System.Text.Encoding.ASCII.GetString(iNew.GetPropertyItem(0x9003).Value).TrimEnd('\0');
+                    imageList1.Images.Add(iNew.GetThumbnailImage(imageList1.ImageSize.Width, imageList1.ImageSize.Height, callb, IntPtr.Zero));
                     iNew.Dispose();
                     
                     // Relies on the list and image list being cleared together above, so item i
@@ -147,7 +151,7 @@ namespace miniature
                     lvi.SubItems.Add(nbkb.ToString() + " ko");
                     lvi.SubItems.Add(Dim);
                     lvi.SubItems.Add(dt.ToString());
-                    lvi.SubItems.Add("todo");
+                    lvi.SubItems.Add(DateCliche);
 
                     frm.nbImageLoaded = i + 1;
                     frm.Raffraichir();
@@ -183,8 +187,8 @@ namespace miniature
         /// </summary>
         private bool RenameItemFile(ListViewItem Item, String newname)
         {
-            String SourceFile = strRepert + "\\" + Item.Text;
-            String NewFile = strRepert + "\\" + newname;
+            String SourceFile = Path.Combine(strRepert, Item.Text);
+            String NewFile = Path.Combine(strRepert, newname);
             FileInfo NewFileinfo = new FileInfo(NewFile);
             if (NewFileinfo.Exists == true)
             {
