@@ -119,47 +119,55 @@ namespace miniature
                 DlgPatienter frm = new DlgPatienter();
                 frm.strRepert = strRepert;
                 frm.Show();
-                DirectoryInfo di = new DirectoryInfo(strRepert);
-                FileInfo[] rgFiles = di.GetFiles("*.jpg");
-                frm.nbImages = rgFiles.GetLength(0);
-                frm.Raffraichir();
-
-                // Hiding the list during the load avoids repainting on every added item.
-                listView1.Hide();
-                for (; i < rgFiles.GetLength(0); i++)
+                // An unreadable photo throws out of the loop; the finally still shows the list
+                // and closes the wait window.
+                try
                 {
-                    FileInfo fi = rgFiles[i];
-                    String Name =fi.Name;
-                    long nbkb = fi.Length / 1024;
-                    DateTime dt = fi.CreationTime;
-                    ListViewItem lvi = listView1.Items.Add(new ListViewItem( fi.Name));
-                    String namefilecomplet = Path.Combine(strRepert, fi.Name);
-                    // Image.FromFile keeps the file open until Dispose; disposing right after
-                    // adding to the ImageList lets the photo be renamed later.
-                    Image iNew = Image.FromFile(namefilecomplet);
-                    String Dim = iNew.Width.ToString() + " x " + iNew.Height.ToString();
-                    // The shot date is the EXIF DateTimeOriginal tag, ASCII ending in a NUL.
-                    String DateCliche = "";
-                    if (Array.IndexOf(iNew.PropertyIdList, 0x9003) >= 0)
-                        DateCliche = System.Text.Encoding.ASCII.GetString(iNew.GetPropertyItem(0x9003).Value).TrimEnd('\0');
-                    imageList1.Images.Add(iNew.GetThumbnailImage(imageList1.ImageSize.Width, imageList1.ImageSize.Height, callb, IntPtr.Zero));
-                    iNew.Dispose();
-                    
-                    // Relies on the list and image list being cleared together above, so item i
-                    // and image i stay paired.
-                    lvi.ImageIndex = i;
-                    lvi.SubItems.Add(nbkb.ToString() + " ko");
-                    lvi.SubItems.Add(Dim);
-                    lvi.SubItems.Add(dt.ToString());
-                    lvi.SubItems.Add(DateCliche);
-
-                    frm.nbImageLoaded = i + 1;
+                    DirectoryInfo di = new DirectoryInfo(strRepert);
+                    FileInfo[] rgFiles = di.GetFiles("*.jpg");
+                    frm.nbImages = rgFiles.GetLength(0);
                     frm.Raffraichir();
 
+                    // Hiding the list during the load avoids repainting on every added item.
+                    listView1.Hide();
+                    for (; i < rgFiles.GetLength(0); i++)
+                    {
+                        FileInfo fi = rgFiles[i];
+                        String Name =fi.Name;
+                        long nbkb = fi.Length / 1024;
+                        DateTime dt = fi.CreationTime;
+                        ListViewItem lvi = listView1.Items.Add(new ListViewItem( fi.Name));
+                        String namefilecomplet = Path.Combine(strRepert, fi.Name);
+                        // Image.FromFile keeps the file open until Dispose; disposing right after
+                        // adding to the ImageList lets the photo be renamed later.
+                        Image iNew = Image.FromFile(namefilecomplet);
+                        String Dim = iNew.Width.ToString() + " x " + iNew.Height.ToString();
+                        // The shot date is the EXIF DateTimeOriginal tag, ASCII ending in a NUL.
+                        String DateCliche = "";
+                        if (Array.IndexOf(iNew.PropertyIdList, 0x9003) >= 0)
+                            DateCliche = System.Text.Encoding.ASCII.GetString(iNew.GetPropertyItem(0x9003).Value).TrimEnd('\0');
+                        imageList1.Images.Add(iNew.GetThumbnailImage(imageList1.ImageSize.Width, imageList1.ImageSize.Height, callb, IntPtr.Zero));
+                        iNew.Dispose();
+                    
+                        // Relies on the list and image list being cleared together above, so item i
+                        // and image i stay paired.
+                        lvi.ImageIndex = i;
+                        lvi.SubItems.Add(nbkb.ToString() + " ko");
+                        lvi.SubItems.Add(Dim);
+                        lvi.SubItems.Add(dt.ToString());
+                        lvi.SubItems.Add(DateCliche);
+
+                        frm.nbImageLoaded = i + 1;
+                        frm.Raffraichir();
+
+                    }
                 }
-                listView1.Show();
-                frm.Close();
-                frm.Dispose();
+                finally
+                {
+                    listView1.Show();
+                    frm.Close();
+                    frm.Dispose();
+                }
             }
             else
                 label1.Text = "Sélectionner un répertoire ...";
@@ -329,7 +337,10 @@ namespace miniature
             frmrenum.butOK.Text = "Numéroter";
             frmrenum.ShowDialog();
             if (frmrenum.DialogResult != DialogResult.OK)
+            {
+                frmrenum.Dispose();
                 return;
+            }
 
             String Digit = "##00";
             if (frmrenum.radio_Digit2.Checked == false)
@@ -347,6 +358,7 @@ namespace miniature
                 iNo += iNoIncrem;
             }
             listView1.Refresh();
+            frmrenum.Dispose();
     
     }
 
@@ -364,7 +376,10 @@ namespace miniature
             frmFormat.butOK.Text = "Categoriser";
             frmFormat.ShowDialog();
             if (frmFormat.DialogResult != DialogResult.OK)
+            {
+                frmFormat.Dispose();
                 return;
+            }
 
             foreach (ListViewItem item in listView1.SelectedItems)
             {
@@ -383,6 +398,7 @@ namespace miniature
 
             }
             listView1.Refresh();
+            frmFormat.Dispose();
 
         }
 
@@ -408,9 +424,9 @@ namespace miniature
             Int32 i;
             if (listView1.Items.Count == 0)
                 return;
-            i=0;
+            i=-1;
             // Takes the index of the last selected item and deselects all; with no selection it
-            // restarts from index 0, then wraps past the end back to the first item.
+            // starts at index 0, and past the end it wraps back to the first item.
             foreach (ListViewItem item in listView1.SelectedItems)
             {
                 i = item.Index;

@@ -152,6 +152,12 @@ public class Form1Tests : IDisposable
         Assert.Equal(File.GetCreationTime(Path.Combine(dir, "a.jpg")).ToString(), a.SubItems[3].Text);
         Assert.Equal("2008:07:14 10:30:00", a.SubItems[4].Text);
         Assert.Equal("", b.SubItems[4].Text);
+
+        // An unreadable photo: the error reaches the caller, the list is back, the wait window gone.
+        File.WriteAllText(Path.Combine(dir, "c.jpg"), "pas une photo");
+        Assert.Throws<TargetInvocationException>(() => Call(form, "InitFromRepertoire", dir));
+        Assert.True(List.Visible);
+        Assert.Empty(Application.OpenForms.OfType<DlgPatienter>());
     }
 
     [Fact]
