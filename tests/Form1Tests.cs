@@ -115,17 +115,17 @@ public class Form1Tests : IDisposable
     [Fact]
     public void OpenFolder_ListsPhotosWithThumbnailsDetailsAndShotDate()
     {
+        // The list is hidden during the load, with the please-wait window up.
         String shown = null;
-        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 1 };
-        timer.Tick += delegate
+        EventHandler read = delegate
         {
             DlgPatienter wait = Application.OpenForms.OfType<DlgPatienter>().FirstOrDefault();
-            if (wait != null)
+            if (wait != null && shown == null)
                 shown = wait.Controls["labelRepert"].Text + "|" + wait.Controls["labelNombre"].Text;
         };
-        timer.Start();
+        List.VisibleChanged += read;
         Open("a.jpg", "b.jpg");
-        timer.Dispose();
+        List.VisibleChanged -= read;
         Assert.Matches("^" + System.Text.RegularExpressions.Regex.Escape(dir) + @"\|\d / 2 photos$", shown);
 
         // An EXIF APP1 segment with DateTimeOriginal, put right after the JPEG's SOI marker.
