@@ -133,7 +133,6 @@ namespace miniature
                     for (; i < rgFiles.GetLength(0); i++)
                     {
                         FileInfo fi = rgFiles[i];
-                        String Name =fi.Name;
                         long nbkb = fi.Length / 1024;
                         DateTime dt = fi.CreationTime;
                         ListViewItem lvi = listView1.Items.Add(new ListViewItem( fi.Name));
@@ -219,7 +218,7 @@ namespace miniature
         private String GetExtension(String namefile)
         {
             char[] sep = new char[] { '.' };
-            String[] sep2 = new String[] { "x3", "x" };
+            String[] sep2;
             // Splits at the first dot only, so "01_a.b.jpg" gives ".b.jpg" as the extension; a
             // name with no dot leaves sep2 with one element and indexing [1] throws.
             sep2 = namefile.Split(sep, 2);
