@@ -218,11 +218,11 @@ namespace miniature
         private String GetExtension(String namefile)
         {
             char[] sep = new char[] { '.' };
-            String[] sep2;
+            String[] parts;
             // Splits at the first dot only, so "01_a.b.jpg" gives ".b.jpg" as the extension; a
-            // name with no dot leaves sep2 with one element and indexing [1] throws.
-            sep2 = namefile.Split(sep, 2);
-            FicExt = "." + sep2[1];
+            // name with no dot leaves parts with one element and indexing [1] throws.
+            parts = namefile.Split(sep, 2);
+            FicExt = "." + parts[1];
             return FicExt;
         }
 
@@ -233,7 +233,7 @@ namespace miniature
         private bool ParseNomFile(String texte)
         {
             char[] sep = new char[] { '_' };
-            String[] sep2;
+            String[] parts;
             bool bextnamefile = true;
 
             GetExtension(texte);
@@ -244,20 +244,20 @@ namespace miniature
             // At most three parts: "03_Plage_Ma_mere" gives number "03", category "Plage" and name
             // "Ma_mere", whose underscores become dashes below so a later parse keeps the same
             // three fields.
-            sep2 = texte_ss_ext.Split(sep, 3);
-            if (sep2.Length == 1)
+            parts = texte_ss_ext.Split(sep, 3);
+            if (parts.Length == 1)
             {
-                FicNo = ""; FicCat = ""; FicNom = sep2[0];
+                FicNo = ""; FicCat = ""; FicNom = parts[0];
                 bextnamefile = false;
             }
-            else if (sep2.Length == 2)
+            else if (parts.Length == 2)
             {
-                FicNo = sep2[0]; FicCat = ""; FicNom = sep2[1];
+                FicNo = parts[0]; FicCat = ""; FicNom = parts[1];
             }
             else
             {
-                FicNo = sep2[0]; FicCat = sep2[1];
-                FicNom = sep2[2];
+                FicNo = parts[0]; FicCat = parts[1];
+                FicNom = parts[2];
                 FicNom = FicNom.Replace('_', '-');
             }
             return bextnamefile;
