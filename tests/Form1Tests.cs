@@ -11,8 +11,9 @@ using System.Windows.Forms;
 using miniature;
 using Xunit;
 
-// One test a job of JOBS.md, through Form1 as Program.Main starts it; only the folder dialog is
-// skipped, by calling InitFromRepertoire with the folder as button1_Click does after it.
+// One test for each thing the program does, through Form1 as Program.Main starts it; only the
+// folder dialog is skipped, by calling InitFromRepertoire with the folder as button1_Click does
+// after it.
 public class Form1Tests : IDisposable
 {
     readonly String dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
